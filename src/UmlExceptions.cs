@@ -1,4 +1,4 @@
-namespace _3S.ElreVia.SCObject
+namespace PELTELOR.ElreVia.SCObject
 {
 	#region
 
