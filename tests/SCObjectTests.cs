@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reflection;
 using PELTELOR.ElreVia.SCObject;
 using Xunit;
+using static PELTELOR.ElreVia.SCObject.UMLStateChartElementType;
 
 public class SCObjectTests
 {
@@ -79,9 +80,12 @@ public class SCObjectTests
 		Assert.Equal((int)EditorRestrictions.RestrictAll, restrictions.Aggregate(0, (union, bit) => union | bit));
 		Assert.Equal(restrictions.Count, restrictions.Distinct().Count());
 
-		Assert.Equal(Enumerable.Range(0, 6), Enum.GetValues<UMLStateChartElementType>().Select(t => (int)t));
-		Assert.Equal(Enumerable.Range(0, 4), Enum.GetValues<TransitionType>().Select(t => (int)t));
-		Assert.Equal(Enumerable.Range(0, 2), Enum.GetValues<AccessDeniedRootCause>().Select(c => (int)c));
+		Assert.Equal(Enumerable.Range(0, 6), new[] { UMLStateChartState, UMLStateChartStartState, UMLStateChartEndState,
+			UMLStateChartJunctionPoint, UMLStateChartChoice, UMLStateChartComposite }.Select(t => (int)t));
+		Assert.Equal(Enumerable.Range(0, 4), new[] { TransitionType.Default, TransitionType.Transition,
+			TransitionType.Completion, TransitionType.Exception }.Select(t => (int)t));
+		Assert.Equal(Enumerable.Range(0, 2),
+			new[] { AccessDeniedRootCause.UNSPECIFIC, AccessDeniedRootCause.SVN_LOCK_FAILED }.Select(c => (int)c));
 	}
 
 	[Fact]
