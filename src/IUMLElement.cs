@@ -4,12 +4,10 @@ using System.Drawing;
 namespace PELTELOR.ElreVia.SCObject
 {
 	/// <summary>
+	/// Base interface for all elements of a diagram.
 	/// Name is read-only here; renaming goes through IRenameableElement.
 	/// </summary>
 	[global::PELTELOR.ElreVia.Core.Components.ReleasedInterface()]
-	/// <summary>
-	/// Base interface for all elements of a diagram.
-	/// </summary>
 	public interface IUMLElement
 	{
 		/// <summary>
@@ -29,12 +27,10 @@ namespace PELTELOR.ElreVia.SCObject
 	}
 
 	/// <summary>
+	/// Base interface for all elements of a diagram, here including the DisplayName property.
 	/// Does not inherit IUMLElement; implementers offer DisplayName besides Name.
 	/// </summary>
 	[global::PELTELOR.ElreVia.Core.Components.ReleasedInterface()]
-	/// <summary>
-	/// Base interface for all elements of a diagram, here including the DisplayName property
-	/// </summary>
 	public interface IUMLElement2 
 	{
 		
