@@ -3,8 +3,7 @@ using System.ComponentModel;
 namespace PELTELOR.ElreVia.SCObject
 {
 	/// <summary>
-	/// The class name differs from its file name; it carries the state an operation is about to act
-	/// on.
+	/// Carries the state an operation is about to act on.
 	/// </summary>
 	[global::PELTELOR.ElreVia.Core.Components.ReleasedClass()]
 	public class OperationOnStateCancelEventArgs : CancelEventArgs
